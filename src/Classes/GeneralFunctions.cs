@@ -3,7 +3,7 @@ using Microsoft.Win32;
 
 namespace TorbeVio.Classes
 {
-    class GeneralFunctions
+    public class GeneralFunctions
     {
         /// <summary>
         /// Finds the type of the file by its extension.
