@@ -24,7 +24,9 @@ namespace TorbeVio.Classes
                 extKey = classesRoot.OpenSubKey(ext);
                 if (extKey != null && (string)extKey.GetValue("", ext) != ext)
                 {
-                    extKey = classesRoot.OpenSubKey((string)extKey.GetValue("", ext));
+                    string className = (string)extKey.GetValue("", ext);
+                    extKey.Close();
+                    extKey = classesRoot.OpenSubKey(className);
                     if (extKey != null)
                     {
                         // Null when the class key has no default value.
