@@ -27,34 +27,38 @@ namespace TorbeVio.Controls
         {
             if (!isSaveDialog)
             {
-                OpenFileDialog dialog = new OpenFileDialog();
-                // Set filter options.
-                dialog.Filter = filter;
-
-                // Call the ShowDialog method to show the dialog box.
-                if (dialog.ShowDialog(this) == DialogResult.OK)
+                using (OpenFileDialog dialog = new OpenFileDialog())
                 {
-                    tb_FileName.Text = dialog.FileName;
-                    if (fileSelected != null)
+                    // Set filter options.
+                    dialog.Filter = filter;
+
+                    // Call the ShowDialog method to show the dialog box.
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
                     {
-                        // Raised only after Filename holds the new path, so handlers can read it;
-                        // the button's click arguments are passed on.
-                        fileSelected(this, e);
+                        tb_FileName.Text = dialog.FileName;
+                        if (fileSelected != null)
+                        {
+                            // Raised only after Filename holds the new path, so handlers can read it;
+                            // the button's click arguments are passed on.
+                            fileSelected(this, e);
+                        }
                     }
                 }
             }
             else
             {
-                SaveFileDialog dialog = new SaveFileDialog();
-                // Set filter options.
-                dialog.Filter = filter;
-                // Call the ShowDialog method to show the dialog box.
-                if (dialog.ShowDialog(this) == DialogResult.OK)
+                using (SaveFileDialog dialog = new SaveFileDialog())
                 {
-                    tb_FileName.Text = dialog.FileName;
-                    if (fileSelected != null)
+                    // Set filter options.
+                    dialog.Filter = filter;
+                    // Call the ShowDialog method to show the dialog box.
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
                     {
-                        fileSelected(this, e);
+                        tb_FileName.Text = dialog.FileName;
+                        if (fileSelected != null)
+                        {
+                            fileSelected(this, e);
+                        }
                     }
                 }
             }
