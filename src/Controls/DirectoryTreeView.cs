@@ -31,7 +31,7 @@ namespace TorbeVio.Controls
         /// </summary>
         public void Populate()
         {
-            TreeNode node = new TreeNode();
+            TreeNode node;
             string driveName;
             string s;
 
